@@ -23,8 +23,8 @@ namespace Domain.Financeiro.Tests
             Assert.Equal(new[]
             {
                 (CampoAlterado.Nome, "SP", "Sao Paulo"),
-                (CampoAlterado.Nome, "SP", (string)null),
-                (CampoAlterado.Sigla, "RJ", (string)null)
+                (CampoAlterado.Nome, "SP", null),
+                (CampoAlterado.Sigla, "RJ", null)
             }, ouvidos);
         }
 
